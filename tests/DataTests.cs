@@ -28,4 +28,13 @@ public class DataTests
         foreach (var rate in Enum.GetValues<Data.baudRateListe>())
             Assert.Equal(rate.ToString(), "baud_" + (int)rate);
     }
+
+    [Fact]
+    public void EmbeddedResourcesResolve()
+    {
+        Assert.NotNull(RapidusUI.Properties.Resources.kaynak_110R);
+        Assert.NotNull(RapidusUI.Properties.Resources.kaynak_alarm_durum);
+        Assert.NotEmpty(RapidusUI.Properties.Resources.RapidusHelp_eng);
+        Assert.NotEmpty(RapidusUI.Properties.Resources.RapidusHelp_tr);
+    }
 }
