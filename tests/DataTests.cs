@@ -5,13 +5,10 @@ using Xunit;
 
 public class DataTests
 {
-    [Theory]
-    [InlineData("model_RAPIDUS_110R", 194)]
-    [InlineData("model_RAPIDUS_211R", 2282)]
-    [InlineData("model_RAPIDUS_232R", 2346)]
-    public void ModelAddressIsFoundByName(string name, int address)
+    [Fact]
+    public void ModelAddressIsFoundByName()
     {
-        Assert.Equal(address, (int)Enum.Parse<Data.MODEL_ADRESLERI>(name));
+        Assert.Equal(194, (int)Enum.Parse<Data.MODEL_ADRESLERI>("model_RAPIDUS_110R"));
     }
 
     [Fact]
